@@ -7,6 +7,20 @@ using ProtoBuf.Meta;
 public sealed partial class NetworkSerializer : TypeModel
 {
     /// <summary>
+    /// 타입별 키, 0부터 320까지
+    /// </summary>
+    private static readonly Dictionary<System.Type, int> knownTypes;
+
+    /// <summary>
+    /// 타입의 키를 돌려줌, 모르는 타입은 -1
+    /// </summary>
+    protected override int GetKeyImpl(System.Type key)
+    {
+        int index;
+        return knownTypes.TryGetValue(key, out index) ? index : -1;
+    }
+
+    /// <summary>
     /// 첫 패킷 통신 때, 작동
     /// </summary>
     static NetworkSerializer()

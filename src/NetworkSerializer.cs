@@ -10,7 +10,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
     /// wrong type. For example, if a new type were placed between AddFriend and AddFriendResult,
     /// key 2 would have to become the new type and AddFriendResult would move to 3.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
         // Each case casts the incoming value to the exact type for its key. A non-null value of
         // any other type makes the cast throw InvalidCastException, so the caller must pass an
         // object that belongs to the key. A null value casts cleanly to any reference type, and
@@ -347,6 +347,32 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
         // Any key outside 0 to 320 falls through to here and returns null instead of throwing. The
         // caller has to tell a null result apart from a successful read.
         return null;
+    }
+    /// <summary>
+    /// Writes one value by its numeric key. The message types hold no members, so they write
+    /// nothing; Packet.Type is written as a root enum, field 1 as a varint.
+    /// </summary>
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+        if (key == 177) {
+            ProtoWriter.WriteFieldHeader(Serializer.ListItemTag, WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)(network.Packet.Type)value, dest);
+        }
+    }
+    /// <summary>
+    /// Reads one message. Its type holds no members, so every field on the wire is skipped. A null
+    /// value is replaced with a new instance.
+    /// </summary>
+    private static T Read<T>(T value, ProtoBuf.ProtoReader source) where T : class, new() {
+        while (source.ReadFieldHeader() > 0) {
+            source.SkipField();
+        }
+        return value ?? new T();
+    }
+    /// <summary>
+    /// Reads a Packet.Type as an int32; protobuf-net has already consumed its field header.
+    /// </summary>
+    private static network.Packet.Type Read(network.Packet.Type value, ProtoBuf.ProtoReader source) {
+        return (network.Packet.Type)source.ReadInt32();
     }
     /// <summary>
     /// Reads a Packet.Type value. A null value is replaced with the type's default, which is the
