@@ -382,10 +382,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
     /// value is a boxed int.
     /// </summary>
     internal static object ReadPacketType(object value, ProtoBuf.ProtoReader source) {
-        // The explicit cast to object in the first branch gives both arms of the conditional the
-        // same type. Without it the result would stay a Packet.Type and be boxed only on return,
-        // which behaves the same, but the cast keeps the two arms symmetrical.
-        return value == null ? (object)Read(default(network.Packet.Type), source) : Read((network.Packet.Type)value, source);
+        return value == null ? Read(default(network.Packet.Type), source) : Read((network.Packet.Type)value, source);
     }
     /// <summary>
     /// A parameterless public constructor lets the model be created directly. All of its type
