@@ -183,8 +183,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
             case 162: return Read((network.LoginEdge.Result)value, source);
             case 163: return Read((network.LoginResult)value, source);
             case 164: return Read((network.MakePublic)value, source);
-            // Packet is the message envelope. Its nested Type is read through a helper at the next
-            // key instead of a direct cast, because Type is a value type.
             case 165: return Read((network.MapObjectDetouched)value, source);
             case 166: return Read((network.MapObjectTouched)value, source);
             case 167: return Read((network.MessageFriend)value, source);
@@ -196,6 +194,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
             case 173: return Read((network.OpenCubeSlot)value, source);
             case 174: return Read((network.OpenCubeSlot.Result)value, source);
             case 175: return Read((network.OptionalItemSelected)value, source);
+            // Packet is the message envelope. Its nested Type is read through a helper at the next
+            // key instead of a direct cast, because Type is a value type.
             case 176: return Read((network.Packet)value, source);
             // Packet.Type is a value type, so a plain cast of null would throw
             // NullReferenceException. The helper handles null instead of casting here.
